@@ -26,14 +26,13 @@ public class LocationAdRoller : MonoBehaviour
 	public virtual IEnumerator Drop()
 	{
 		ShowAd();
-		// ShowAd runs first, so playAd is already incremented here; a trigger that finds playAd at
-		// 4 resets it to 0 and skips the reveal, giving four reveals then one silent trigger.
+		// ShowAd runs first, so playAd is already incremented here; a trigger that brings playAd to
+		// 4 skips the reveal, and the next resets it to 0, giving four reveals then one silent trigger.
 		if (playAd < 4)
 		{
 			for (int x = 0; x < 20; x++)
 			{
-				// The upper bound 15 is exclusive, so locations must hold at least 15 entries.
-				rand = UnityEngine.Random.Range(0, 15);
+				rand = UnityEngine.Random.Range(0, locations.Length);
 				locationText.text = RuntimeServices.op_Addition(string.Empty, locations[rand]);
 				yield return new WaitForSeconds(0.05f);
 			}

@@ -10,7 +10,6 @@ namespace UnityEngine
 
 	public class MonoBehaviour
 	{
-		// Runs the coroutine through at once, as if each wait had passed.
 		public void StartCoroutine(IEnumerator routine)
 		{
 			while (routine.MoveNext()) { }

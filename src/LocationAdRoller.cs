@@ -1,6 +1,5 @@
 using System.Collections;
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -33,7 +32,7 @@ public class LocationAdRoller : MonoBehaviour
 			for (int x = 0; x < 20; x++)
 			{
 				rand = UnityEngine.Random.Range(0, locations.Length);
-				locationText.text = RuntimeServices.op_Addition(string.Empty, locations[rand]);
+				locationText.text = locations[rand];
 				yield return new WaitForSeconds(0.05f);
 			}
 		}
@@ -45,7 +44,7 @@ public class LocationAdRoller : MonoBehaviour
 		{
 			playAd++;
 			handler.name = playAd.ToString();
-			Debug.Log(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("Name: ", handler.name), "/"), playAd));
+			Debug.Log("Name: " + handler.name + "/" + playAd);
 		}
 		else
 		{
